@@ -1,0 +1,441 @@
+using System.Xml.Serialization;
+using System.ServiceModel;
+using System.Diagnostics;
+using System.ComponentModel;
+using System;
+
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class deleteopenreturntemplaterequest {
+    
+    private string mailedbyField;
+    
+    private string moboField;
+    
+    private string localeField;
+    
+    private string platformidField;
+    
+    private string templateidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mobo {
+        get {
+            return this.moboField;
+        }
+        set {
+            this.moboField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string locale {
+        get {
+            return this.localeField;
+        }
+        set {
+            this.localeField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("platform-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string platformid {
+        get {
+            return this.platformidField;
+        }
+        set {
+            this.platformidField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("template-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string templateid {
+        get {
+            return this.templateidField;
+        }
+        set {
+            this.templateidField = value;
+        }
+    }
+}
+
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class deleteopenreturntemplateresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("delete-template-success", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+public enum PrintPreferencesTypeEncoding {
+    PDF,
+    
+    ZPL,
+}
+
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class getopenreturntemplatesrequest {
+    
+    private string mailedbyField;
+    
+    private string moboField;
+    
+    private string localeField;
+    
+    private string platformidField;
+    
+    private System.DateTime fromField;
+    
+    private bool fromFieldSpecified;
+    
+    private System.DateTime toField;
+    
+    private bool toFieldSpecified;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mobo {
+        get {
+            return this.moboField;
+        }
+        set {
+            this.moboField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string locale {
+        get {
+            return this.localeField;
+        }
+        set {
+            this.localeField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("platform-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string platformid {
+        get {
+            return this.platformidField;
+        }
+        set {
+            this.platformidField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="date")]
+    public System.DateTime from {
+        get {
+            return this.fromField;
+        }
+        set {
+            this.fromField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool fromSpecified {
+        get {
+            return this.fromFieldSpecified;
+        }
+        set {
+            this.fromFieldSpecified = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="date")]
+    public System.DateTime to {
+        get {
+            return this.toField;
+        }
+        set {
+            this.toField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool toSpecified {
+        get {
+            return this.toFieldSpecified;
+        }
+        set {
+            this.toFieldSpecified = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class getopenreturntemplatesresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("templates", typeof(OpenReturnTemplatesInfoType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+public enum PrintPreferencesTypeOutputformat {
+    
+    [System.Xml.Serialization.XmlEnumAttribute("8.5x11")]
+    Item85x11,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("4x6")]
+    Item4x6,
+    
+    [System.Xml.Serialization.XmlEnumAttribute("3x5")]
+    Item3x5,
+}
+
+
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class DeleteOpenReturnTemplateRequest1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("delete-open-return-template-request")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="delete-open-return-template-request", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public deleteopenreturntemplaterequest deleteopenreturntemplaterequest;
+    
+    public DeleteOpenReturnTemplateRequest1() {
+    }
+    
+    public DeleteOpenReturnTemplateRequest1(deleteopenreturntemplaterequest deleteopenreturntemplaterequest) {
+        this.deleteopenreturntemplaterequest = deleteopenreturntemplaterequest;
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class DeleteOpenReturnTemplateResponse1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("delete-open-return-template-response")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="delete-open-return-template-response", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public deleteopenreturntemplateresponse deleteopenreturntemplateresponse;
+    
+    public DeleteOpenReturnTemplateResponse1() {
+    }
+    
+    public DeleteOpenReturnTemplateResponse1(deleteopenreturntemplateresponse deleteopenreturntemplateresponse) {
+        this.deleteopenreturntemplateresponse = deleteopenreturntemplateresponse;
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetOpenReturnTemplatesRequest1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("get-open-return-templates-request")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-open-return-templates-request", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public getopenreturntemplatesrequest getopenreturntemplatesrequest;
+    
+    public GetOpenReturnTemplatesRequest1() {
+    }
+    
+    public GetOpenReturnTemplatesRequest1(getopenreturntemplatesrequest getopenreturntemplatesrequest) {
+        this.getopenreturntemplatesrequest = getopenreturntemplatesrequest;
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetOpenReturnTemplatesResponse1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("get-open-return-templates-response")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-open-return-templates-response", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public getopenreturntemplatesresponse getopenreturntemplatesresponse;
+    
+    public GetOpenReturnTemplatesResponse1() {
+    }
+    
+    public GetOpenReturnTemplatesResponse1(getopenreturntemplatesresponse getopenreturntemplatesresponse) {
+        this.getopenreturntemplatesresponse = getopenreturntemplatesresponse;
+    }
+}
+
+[System.ServiceModel.ServiceContractAttribute(Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", ConfigurationName="OpenReturnPortType")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+public interface OpenReturnPortType {
+    
+    [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/openreturn/CreateOpenReturnTemplate", ReplyAction="*")]
+    [System.ServiceModel.XmlSerializerFormatAttribute()]
+    CreateOpenReturnTemplateResponse1 CreateOpenReturnTemplate(CreateOpenReturnTemplateRequest1 request);
+    
+    [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/openreturn/RetrieveNextOpenReturnArtifact", ReplyAction="*")]
+    [System.ServiceModel.XmlSerializerFormatAttribute()]
+    RetrieveNextOpenReturnArtifactResponse1 RetrieveNextOpenReturnArtifact(RetrieveNextOpenReturnArtifactRequest1 request);
+    
+    [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/openreturn/GetOpenReturnTemplate", ReplyAction="*")]
+    [System.ServiceModel.XmlSerializerFormatAttribute()]
+    GetOpenReturnTemplateResponse1 GetOpenReturnTemplate(GetOpenReturnTemplateRequest1 request);
+    
+    [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/openreturn/GetOpenReturnTemplateDetails", ReplyAction="*")]
+    [System.ServiceModel.XmlSerializerFormatAttribute()]
+    GetOpenReturnTemplateDetailsResponse1 GetOpenReturnTemplateDetails(GetOpenReturnTemplateDetailsRequest1 request);
+    
+    [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/openreturn/DeleteOpenReturnTemplate", ReplyAction="*")]
+    [System.ServiceModel.XmlSerializerFormatAttribute()]
+    DeleteOpenReturnTemplateResponse1 DeleteOpenReturnTemplate(DeleteOpenReturnTemplateRequest1 request);
+    
+    [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/openreturn/GetOpenReturnTemplates", ReplyAction="*")]
+    [System.ServiceModel.XmlSerializerFormatAttribute()]
+    GetOpenReturnTemplatesResponse1 GetOpenReturnTemplates(GetOpenReturnTemplatesRequest1 request);
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+public class OpenReturnPortTypeClient : System.ServiceModel.ClientBase<OpenReturnPortType>, OpenReturnPortType {
+    
+    public OpenReturnPortTypeClient() {
+    }
+    
+    public OpenReturnPortTypeClient(string endpointConfigurationName) : 
+            base(endpointConfigurationName) {
+    }
+    
+    public OpenReturnPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
+            base(endpointConfigurationName, remoteAddress) {
+    }
+    
+    public OpenReturnPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+            base(endpointConfigurationName, remoteAddress) {
+    }
+    
+    public OpenReturnPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+            base(binding, remoteAddress) {
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    CreateOpenReturnTemplateResponse1 OpenReturnPortType.CreateOpenReturnTemplate(CreateOpenReturnTemplateRequest1 request) {
+        return base.Channel.CreateOpenReturnTemplate(request);
+    }
+    
+    public createopenreturntemplateresponse CreateOpenReturnTemplate(createopenreturntemplaterequest createopenreturntemplaterequest) {
+        CreateOpenReturnTemplateRequest1 inValue = new CreateOpenReturnTemplateRequest1();
+        inValue.createopenreturntemplaterequest = createopenreturntemplaterequest;
+        CreateOpenReturnTemplateResponse1 retVal = ((OpenReturnPortType)(this)).CreateOpenReturnTemplate(inValue);
+        return retVal.createopenreturntemplateresponse;
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    RetrieveNextOpenReturnArtifactResponse1 OpenReturnPortType.RetrieveNextOpenReturnArtifact(RetrieveNextOpenReturnArtifactRequest1 request) {
+        return base.Channel.RetrieveNextOpenReturnArtifact(request);
+    }
+    
+    public retrievenextopenreturnartifactresponse RetrieveNextOpenReturnArtifact(retrievenextopenreturnartifactrequest retrievenextopenreturnartifactrequest) {
+        RetrieveNextOpenReturnArtifactRequest1 inValue = new RetrieveNextOpenReturnArtifactRequest1();
+        inValue.retrievenextopenreturnartifactrequest = retrievenextopenreturnartifactrequest;
+        RetrieveNextOpenReturnArtifactResponse1 retVal = ((OpenReturnPortType)(this)).RetrieveNextOpenReturnArtifact(inValue);
+        return retVal.retrievenextopenreturnartifactresponse;
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    GetOpenReturnTemplateResponse1 OpenReturnPortType.GetOpenReturnTemplate(GetOpenReturnTemplateRequest1 request) {
+        return base.Channel.GetOpenReturnTemplate(request);
+    }
+    
+    public getopenreturntemplateresponse GetOpenReturnTemplate(getopenreturntemplaterequest getopenreturntemplaterequest) {
+        GetOpenReturnTemplateRequest1 inValue = new GetOpenReturnTemplateRequest1();
+        inValue.getopenreturntemplaterequest = getopenreturntemplaterequest;
+        GetOpenReturnTemplateResponse1 retVal = ((OpenReturnPortType)(this)).GetOpenReturnTemplate(inValue);
+        return retVal.getopenreturntemplateresponse;
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    GetOpenReturnTemplateDetailsResponse1 OpenReturnPortType.GetOpenReturnTemplateDetails(GetOpenReturnTemplateDetailsRequest1 request) {
+        return base.Channel.GetOpenReturnTemplateDetails(request);
+    }
+    
+    public getopenreturntemplatedetailsresponse GetOpenReturnTemplateDetails(getopenreturntemplatedetailsrequest getopenreturntemplatedetailsrequest) {
+        GetOpenReturnTemplateDetailsRequest1 inValue = new GetOpenReturnTemplateDetailsRequest1();
+        inValue.getopenreturntemplatedetailsrequest = getopenreturntemplatedetailsrequest;
+        GetOpenReturnTemplateDetailsResponse1 retVal = ((OpenReturnPortType)(this)).GetOpenReturnTemplateDetails(inValue);
+        return retVal.getopenreturntemplatedetailsresponse;
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    DeleteOpenReturnTemplateResponse1 OpenReturnPortType.DeleteOpenReturnTemplate(DeleteOpenReturnTemplateRequest1 request) {
+        return base.Channel.DeleteOpenReturnTemplate(request);
+    }
+    
+    public deleteopenreturntemplateresponse DeleteOpenReturnTemplate(deleteopenreturntemplaterequest deleteopenreturntemplaterequest) {
+        DeleteOpenReturnTemplateRequest1 inValue = new DeleteOpenReturnTemplateRequest1();
+        inValue.deleteopenreturntemplaterequest = deleteopenreturntemplaterequest;
+        DeleteOpenReturnTemplateResponse1 retVal = ((OpenReturnPortType)(this)).DeleteOpenReturnTemplate(inValue);
+        return retVal.deleteopenreturntemplateresponse;
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    GetOpenReturnTemplatesResponse1 OpenReturnPortType.GetOpenReturnTemplates(GetOpenReturnTemplatesRequest1 request) {
+        return base.Channel.GetOpenReturnTemplates(request);
+    }
+    
+    public getopenreturntemplatesresponse GetOpenReturnTemplates(getopenreturntemplatesrequest getopenreturntemplatesrequest) {
+        GetOpenReturnTemplatesRequest1 inValue = new GetOpenReturnTemplatesRequest1();
+        inValue.getopenreturntemplatesrequest = getopenreturntemplatesrequest;
+        GetOpenReturnTemplatesResponse1 retVal = ((OpenReturnPortType)(this)).GetOpenReturnTemplates(inValue);
+        return retVal.getopenreturntemplatesresponse;
+    }
+}
