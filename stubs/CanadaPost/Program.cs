@@ -1,0 +1,20 @@
+// Stands in for Canada Post's SOAP servers: a small in-memory server for the five services, run on this machine.
+using SoapCore;
+
+namespace CanadaPost;
+
+public class Program {
+
+    public static void Main(string[] args) => Build(args).Run();
+
+    // Builds the stand-in; tests start it in-process with --urls http://127.0.0.1:0.
+    public static WebApplication Build(string[] args) {
+        var builder = WebApplication.CreateBuilder(args);
+        builder.Services.AddSoapCore();
+        builder.Services.AddSingleton<ServiceInfoContract, ServiceInfoService>();
+        var app = builder.Build();
+        IApplicationBuilder soap = app;
+        soap.UseSoapEndpoint<ServiceInfoContract>("/rs/soap/serviceinfo/v2", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+        return app;
+    }
+}
