@@ -5,9 +5,27 @@ var baseUrl = args.Length > 0 ? args[0].TrimEnd('/') : "http://127.0.0.1:5080";
 var binding = new BasicHttpBinding();
 
 var serviceInfo = new ServiceInfoPortTypeClient(binding, new EndpointAddress(baseUrl + "/rs/soap/serviceinfo/v2"));
-var info = serviceInfo.GetShipmentServiceInfo(new ServiceinfoRequestType());
-if (info.Item is InfoMessagesType notices) {
+var serviceNotices = serviceInfo.GetShipmentServiceInfo(new ServiceinfoRequestType());
+if (serviceNotices.Item is InfoMessagesType notices) {
     foreach (var notice in notices.infomessage ?? []) {
         Console.WriteLine($"shipment notice {notice.messagetype}: {notice.messagetext}");
     }
 }
+
+var spec = new shipment.DeliverySpecType {
+    servicecode = "DOM.EP",
+    sender = new() { name = "Ann Sender", addressdetails = new() { addressline1 = "1 Main St", city = "Ottawa", provstate = "ON", postalzipcode = "K1A0B1" } },
+    destination = new() { name = "Bob Receiver", addressdetails = new() { addressline1 = "2 King St", city = "Toronto", provstate = "ON", postalzipcode = "M5H2N2" } },
+    parcelcharacteristics = new() { weight = 2m },
+};
+
+var shipments = new ShipmentPortTypeClient(binding, new EndpointAddress(baseUrl + "/rs/soap/shipment/v8"));
+var created = shipments.CreateShipment(new createshipmentrequest {
+    mailedby = "1234567890",
+    shipment = new shipment.ShipmentType { groupid = "example", requestedshippingpoint = "K1A0B1", deliveryspec = spec },
+});
+Console.WriteLine(created.Item is shipment.ShipmentInfoDetailType info
+    ? $"shipment {info.shipmentid}: tracking pin {info.trackingpin}, due {info.shipmentprice.dueamount}"
+    : Refused(created.Item));
+
+static string Refused(object item) => $"refused: {((messages)item).message[0].description}";

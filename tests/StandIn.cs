@@ -36,3 +36,18 @@ public sealed class StandIn : IAsyncLifetime {
 [CollectionDefinition(nameof(StandIn))]
 public class StandInCollection : ICollectionFixture<StandIn> {
 }
+
+// What the tests send more than once.
+public static class Sample {
+
+    public static string Customer() => Random.Shared.NextInt64(1_000_000_000, 9_999_999_999).ToString();
+
+    public static shipment.DeliverySpecType Spec(string serviceCode = "DOM.EP", decimal weight = 2m) => new() {
+        servicecode = serviceCode,
+        sender = new() { name = "Ann Sender", company = "Acme", addressdetails = new() { addressline1 = "1 Main St", city = "Ottawa", provstate = "ON", postalzipcode = "K1A0B1" } },
+        destination = new() { name = "Bob Receiver", addressdetails = new() { addressline1 = "2 King St", city = "Toronto", provstate = "ON", postalzipcode = "M5H2N2" } },
+        parcelcharacteristics = new() { weight = weight },
+    };
+
+    public static messagesMessage Message(object item) => Assert.Single(Assert.IsType<messages>(item).message);
+}

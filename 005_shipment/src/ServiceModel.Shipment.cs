@@ -5,6 +5,7 @@ using System.Xml.Schema;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.ServiceModel;
+using shipment;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", ConfigurationName="ShipmentPortType")]
@@ -40,6 +41,635 @@ public interface ShipmentPortType {
     [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/shipment/v8/GetShipmentPublicKeyInfo", ReplyAction="*")]
     [System.ServiceModel.XmlSerializerFormatAttribute()]
     GetShipmentPublicKeyInfoResponse GetShipmentPublicKeyInfo(GetShipmentPublicKeyInfoRequest request);
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class createshipmentrequest {
+    
+    private string mailedbyField;
+    
+    private ShipmentType shipmentField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public ShipmentType shipment {
+        get {
+            return this.shipmentField;
+        }
+        set {
+            this.shipmentField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class createshipmentresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("shipment-info", typeof(ShipmentInfoDetailType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class CreateShipmentRequest1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="create-shipment-request", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("create-shipment-request")]
+    public createshipmentrequest createshipmentrequest;
+    
+    public CreateShipmentRequest1() {
+    }
+    
+    public CreateShipmentRequest1(createshipmentrequest createshipmentrequest) {
+        this.createshipmentrequest = createshipmentrequest;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class CreateShipmentResponse1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="create-shipment-response", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("create-shipment-response")]
+    public createshipmentresponse createshipmentresponse;
+    
+    public CreateShipmentResponse1() {
+    }
+    
+    public CreateShipmentResponse1(createshipmentresponse createshipmentresponse) {
+        this.createshipmentresponse = createshipmentresponse;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getshipmentrequest {
+    
+    private string mailedbyField;
+    
+    private string shipmentidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("shipment-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string shipmentid {
+        get {
+            return this.shipmentidField;
+        }
+        set {
+            this.shipmentidField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getshipmentresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("shipment-info", typeof(ShipmentInfoDetailType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetShipmentRequest1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-shipment-request", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("get-shipment-request")]
+    public getshipmentrequest getshipmentrequest;
+    
+    public GetShipmentRequest1() {
+    }
+    
+    public GetShipmentRequest1(getshipmentrequest getshipmentrequest) {
+        this.getshipmentrequest = getshipmentrequest;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetShipmentResponse1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-shipment-response", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("get-shipment-response")]
+    public getshipmentresponse getshipmentresponse;
+    
+    public GetShipmentResponse1() {
+    }
+    
+    public GetShipmentResponse1(getshipmentresponse getshipmentresponse) {
+        this.getshipmentresponse = getshipmentresponse;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getshipmentdetailsrequest {
+    
+    private string mailedbyField;
+    
+    private string shipmentidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("shipment-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string shipmentid {
+        get {
+            return this.shipmentidField;
+        }
+        set {
+            this.shipmentidField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getshipmentdetailsresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("shipment-details", typeof(ShipmentDetailsType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetShipmentDetailsRequest1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-shipment-details-request", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("get-shipment-details-request")]
+    public getshipmentdetailsrequest getshipmentdetailsrequest;
+    
+    public GetShipmentDetailsRequest1() {
+    }
+    
+    public GetShipmentDetailsRequest1(getshipmentdetailsrequest getshipmentdetailsrequest) {
+        this.getshipmentdetailsrequest = getshipmentdetailsrequest;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetShipmentDetailsResponse1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-shipment-details-response", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("get-shipment-details-response")]
+    public getshipmentdetailsresponse getshipmentdetailsresponse;
+    
+    public GetShipmentDetailsResponse1() {
+    }
+    
+    public GetShipmentDetailsResponse1(getshipmentdetailsresponse getshipmentdetailsresponse) {
+        this.getshipmentdetailsresponse = getshipmentdetailsresponse;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getshipmentpricerequest {
+    
+    private string mailedbyField;
+    
+    private string shipmentidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("shipment-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string shipmentid {
+        get {
+            return this.shipmentidField;
+        }
+        set {
+            this.shipmentidField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getshipmentpriceresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("shipment-price", typeof(ShipmentPriceType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetShipmentPriceRequest1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-shipment-price-request", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("get-shipment-price-request")]
+    public getshipmentpricerequest getshipmentpricerequest;
+    
+    public GetShipmentPriceRequest1() {
+    }
+    
+    public GetShipmentPriceRequest1(getshipmentpricerequest getshipmentpricerequest) {
+        this.getshipmentpricerequest = getshipmentpricerequest;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetShipmentPriceResponse1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-shipment-price-response", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("get-shipment-price-response")]
+    public getshipmentpriceresponse getshipmentpriceresponse;
+    
+    public GetShipmentPriceResponse1() {
+    }
+    
+    public GetShipmentPriceResponse1(getshipmentpriceresponse getshipmentpriceresponse) {
+        this.getshipmentpriceresponse = getshipmentpriceresponse;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getgroupsrequest {
+    
+    private string mailedbyField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getgroupsresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("groups", typeof(GroupsType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetGroupsRequest1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-groups-request", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("get-groups-request")]
+    public getgroupsrequest getgroupsrequest;
+    
+    public GetGroupsRequest1() {
+    }
+    
+    public GetGroupsRequest1(getgroupsrequest getgroupsrequest) {
+        this.getgroupsrequest = getgroupsrequest;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetGroupsResponse1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-groups-response", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("get-groups-response")]
+    public getgroupsresponse getgroupsresponse;
+    
+    public GetGroupsResponse1() {
+    }
+    
+    public GetGroupsResponse1(getgroupsresponse getgroupsresponse) {
+        this.getgroupsresponse = getgroupsresponse;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getshipmentsrequest {
+    
+    private string mailedbyField;
+    
+    private string groupidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("group-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string groupid {
+        get {
+            return this.groupidField;
+        }
+        set {
+            this.groupidField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getshipmentsresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("shipments", typeof(ShipmentsType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetShipmentsRequest1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-shipments-request", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("get-shipments-request")]
+    public getshipmentsrequest getshipmentsrequest;
+    
+    public GetShipmentsRequest1() {
+    }
+    
+    public GetShipmentsRequest1(getshipmentsrequest getshipmentsrequest) {
+        this.getshipmentsrequest = getshipmentsrequest;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetShipmentsResponse1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-shipments-response", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("get-shipments-response")]
+    public getshipmentsresponse getshipmentsresponse;
+    
+    public GetShipmentsResponse1() {
+    }
+    
+    public GetShipmentsResponse1(getshipmentsresponse getshipmentsresponse) {
+        this.getshipmentsresponse = getshipmentsresponse;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class voidshipmentrequest {
+    
+    private string mailedbyField;
+    
+    private string shipmentidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("shipment-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string shipmentid {
+        get {
+            return this.shipmentidField;
+        }
+        set {
+            this.shipmentidField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class voidshipmentresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("void-shipment-success", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class VoidShipmentRequest1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="void-shipment-request", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("void-shipment-request")]
+    public voidshipmentrequest voidshipmentrequest;
+    
+    public VoidShipmentRequest1() {
+    }
+    
+    public VoidShipmentRequest1(voidshipmentrequest voidshipmentrequest) {
+        this.voidshipmentrequest = voidshipmentrequest;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class VoidShipmentResponse1 {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="void-shipment-response", Namespace="http://www.canadapost.ca/ws/soap/shipment/v8", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("void-shipment-response")]
+    public voidshipmentresponse voidshipmentresponse;
+    
+    public VoidShipmentResponse1() {
+    }
+    
+    public VoidShipmentResponse1(voidshipmentresponse voidshipmentresponse) {
+        this.voidshipmentresponse = voidshipmentresponse;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+public class getshipmentreceiptrequest {
+    
+    private string mailedbyField;
+    
+    private string shipmentidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("shipment-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string shipmentid {
+        get {
+            return this.shipmentidField;
+        }
+        set {
+            this.shipmentidField = value;
+        }
+    }
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]

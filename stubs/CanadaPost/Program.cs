@@ -12,9 +12,11 @@ public class Program {
         var builder = WebApplication.CreateBuilder(args);
         builder.Services.AddSoapCore();
         builder.Services.AddSingleton<ServiceInfoContract, ServiceInfoService>();
+        builder.Services.AddSingleton<ShipmentPortType, ShipmentService>();
         var app = builder.Build();
         IApplicationBuilder soap = app;
         soap.UseSoapEndpoint<ServiceInfoContract>("/rs/soap/serviceinfo/v2", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+        soap.UseSoapEndpoint<ShipmentPortType>("/rs/soap/shipment/v8", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         return app;
     }
 }

@@ -1128,4 +1128,460 @@ namespace shipment {
         }
     }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class ShipmentType {
+        
+        private string groupidField;
+        
+        private string requestedshippingpointField;
+        
+        private DeliverySpecType deliveryspecField;
+        
+        private PreAuthorizedPaymentType preauthorizedpaymentField;
+        
+        [XmlElementAttribute("group-id", Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string groupid {
+            get {
+                return this.groupidField;
+            }
+            set {
+                this.groupidField = value;
+            }
+        }
+        
+        [XmlElementAttribute("requested-shipping-point", Form=XmlSchemaForm.Unqualified)]
+        public string requestedshippingpoint {
+            get {
+                return this.requestedshippingpointField;
+            }
+            set {
+                this.requestedshippingpointField = value;
+            }
+        }
+        
+        [XmlElementAttribute("delivery-spec", Form=XmlSchemaForm.Unqualified)]
+        public DeliverySpecType deliveryspec {
+            get {
+                return this.deliveryspecField;
+            }
+            set {
+                this.deliveryspecField = value;
+            }
+        }
+        
+        [XmlElementAttribute("pre-authorized-payment", Form=XmlSchemaForm.Unqualified)]
+        public PreAuthorizedPaymentType preauthorizedpayment {
+            get {
+                return this.preauthorizedpaymentField;
+            }
+            set {
+                this.preauthorizedpaymentField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class DeliverySpecType {
+        
+        private string servicecodeField;
+        
+        private SenderType senderField;
+        
+        private DestinationType destinationField;
+        
+        private ParcelCharacteristicsType parcelcharacteristicsField;
+        
+        private ReturnSpecType returnspecField;
+        
+        [XmlElementAttribute("service-code", Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string servicecode {
+            get {
+                return this.servicecodeField;
+            }
+            set {
+                this.servicecodeField = value;
+            }
+        }
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
+        public SenderType sender {
+            get {
+                return this.senderField;
+            }
+            set {
+                this.senderField = value;
+            }
+        }
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
+        public DestinationType destination {
+            get {
+                return this.destinationField;
+            }
+            set {
+                this.destinationField = value;
+            }
+        }
+        
+        [XmlElementAttribute("parcel-characteristics", Form=XmlSchemaForm.Unqualified)]
+        public ParcelCharacteristicsType parcelcharacteristics {
+            get {
+                return this.parcelcharacteristicsField;
+            }
+            set {
+                this.parcelcharacteristicsField = value;
+            }
+        }
+        
+        [XmlElementAttribute("return-spec", Form=XmlSchemaForm.Unqualified)]
+        public ReturnSpecType returnspec {
+            get {
+                return this.returnspecField;
+            }
+            set {
+                this.returnspecField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class SenderType {
+        
+        private string nameField;
+        
+        private string companyField;
+        
+        private DomesticAddressDetailsType addressdetailsField;
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string company {
+            get {
+                return this.companyField;
+            }
+            set {
+                this.companyField = value;
+            }
+        }
+        
+        [XmlElementAttribute("address-details", Form=XmlSchemaForm.Unqualified)]
+        public DomesticAddressDetailsType addressdetails {
+            get {
+                return this.addressdetailsField;
+            }
+            set {
+                this.addressdetailsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class DestinationType {
+        
+        private string nameField;
+        
+        private string companyField;
+        
+        private DomesticAddressDetailsType addressdetailsField;
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string company {
+            get {
+                return this.companyField;
+            }
+            set {
+                this.companyField = value;
+            }
+        }
+        
+        [XmlElementAttribute("address-details", Form=XmlSchemaForm.Unqualified)]
+        public DomesticAddressDetailsType addressdetails {
+            get {
+                return this.addressdetailsField;
+            }
+            set {
+                this.addressdetailsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class ParcelCharacteristicsType {
+        
+        private decimal weightField;
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
+        public decimal weight {
+            get {
+                return this.weightField;
+            }
+            set {
+                this.weightField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class ShipmentDetailsType {
+        
+        private string shipmentstatusField;
+        
+        private string finalshippingpointField;
+        
+        private string trackingpinField;
+        
+        private DeliverySpecType deliveryspecField;
+        
+        [XmlElementAttribute("shipment-status", Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string shipmentstatus {
+            get {
+                return this.shipmentstatusField;
+            }
+            set {
+                this.shipmentstatusField = value;
+            }
+        }
+        
+        [XmlElementAttribute("final-shipping-point", Form=XmlSchemaForm.Unqualified)]
+        public string finalshippingpoint {
+            get {
+                return this.finalshippingpointField;
+            }
+            set {
+                this.finalshippingpointField = value;
+            }
+        }
+        
+        [XmlElementAttribute("tracking-pin", Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string trackingpin {
+            get {
+                return this.trackingpinField;
+            }
+            set {
+                this.trackingpinField = value;
+            }
+        }
+        
+        [XmlElementAttribute("delivery-spec", Form=XmlSchemaForm.Unqualified)]
+        public DeliverySpecType deliveryspec {
+            get {
+                return this.deliveryspecField;
+            }
+            set {
+                this.deliveryspecField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class GroupsType {
+        
+        private string[] groupidField;
+        
+        [XmlElementAttribute("group-id", Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string[] groupid {
+            get {
+                return this.groupidField;
+            }
+            set {
+                this.groupidField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class ShipmentsType {
+        
+        private string[] shipmentidField;
+        
+        [XmlElementAttribute("shipment-id", Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string[] shipmentid {
+            get {
+                return this.shipmentidField;
+            }
+            set {
+                this.shipmentidField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class ArtifactType {
+        
+        private string artifactidField;
+        
+        private int pageindexField;
+        
+        [XmlElementAttribute("artifact-id", Form=XmlSchemaForm.Unqualified)]
+        public string artifactid {
+            get {
+                return this.artifactidField;
+            }
+            set {
+                this.artifactidField = value;
+            }
+        }
+        
+        [XmlElementAttribute("page-index", Form=XmlSchemaForm.Unqualified)]
+        public int pageindex {
+            get {
+                return this.pageindexField;
+            }
+            set {
+                this.pageindexField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class ShipmentRefundRequestType {
+        
+        private string emailField;
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class ShipmentRefundRequestInfoType {
+        
+        private System.DateTime serviceticketdateField;
+        
+        private string serviceticketidField;
+        
+        [XmlElementAttribute("service-ticket-date", Form=XmlSchemaForm.Unqualified, DataType="date")]
+        public System.DateTime serviceticketdate {
+            get {
+                return this.serviceticketdateField;
+            }
+            set {
+                this.serviceticketdateField = value;
+            }
+        }
+        
+        [XmlElementAttribute("service-ticket-id", Form=XmlSchemaForm.Unqualified, DataType="normalizedString")]
+        public string serviceticketid {
+            get {
+                return this.serviceticketidField;
+            }
+            set {
+                this.serviceticketidField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
+    public class PublicKeyInfoType {
+        
+        private System.DateTime expirydateField;
+        
+        private string urlField;
+        
+        private string qrcodeField;
+        
+        [XmlElementAttribute("expiry-date", Form=XmlSchemaForm.Unqualified, DataType="date")]
+        public System.DateTime expirydate {
+            get {
+                return this.expirydateField;
+            }
+            set {
+                this.expirydateField = value;
+            }
+        }
+        
+        [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
+        public string url {
+            get {
+                return this.urlField;
+            }
+            set {
+                this.urlField = value;
+            }
+        }
+        
+        [XmlElementAttribute("qr-code", Form=XmlSchemaForm.Unqualified)]
+        public string qrcode {
+            get {
+                return this.qrcodeField;
+            }
+            set {
+                this.qrcodeField = value;
+            }
+        }
+    }
+
 }
