@@ -28,4 +28,13 @@ Console.WriteLine(created.Item is shipment.ShipmentInfoDetailType info
     ? $"shipment {info.shipmentid}: tracking pin {info.trackingpin}, due {info.shipmentprice.dueamount}"
     : Refused(created.Item));
 
+var ncShipments = new NCShipmentPortTypeClient(binding, new EndpointAddress(baseUrl + "/rs/soap/ncshipment/v4"));
+var ncCreated = ncShipments.CreateNCShipment(new createnoncontractshipmentrequest {
+    mailedby = "1234567890",
+    noncontractshipment = new NonContractShipmentType { requestedshippingpoint = "K1A0B1", deliveryspec = spec },
+});
+Console.WriteLine(ncCreated.Item is shipment.ShipmentInfoDetailType ncInfo
+    ? $"non-contract shipment {ncInfo.shipmentid}: due {ncInfo.shipmentprice.dueamount}"
+    : Refused(ncCreated.Item));
+
 static string Refused(object item) => $"refused: {((messages)item).message[0].description}";

@@ -1,5 +1,4 @@
 // Stands in for Canada Post's servers: what the stand-in services share (errors as messages, the tariff).
-using System.Text;
 using shipment;
 
 namespace CanadaPost;
@@ -19,6 +18,44 @@ public class Refusal(string code, string description) : Exception(description) {
     }
 }
 
+// Records kept in memory under their customer (mailed-by or customer-number), each with an id of its own.
+public class Store<T> {
+
+    private readonly Dictionary<string, (string Customer, T Record)> records = new();
+    private long next;
+
+    public (string Id, T Record) Add(string customer, Func<string, T> make) {
+        lock (records) {
+            var id = (++next).ToString("D12");
+            var record = make(id);
+            records[id] = (customer, record);
+            return (id, record);
+        }
+    }
+
+    public T Find(string customer, string id) {
+        lock (records) {
+            return id != null && records.TryGetValue(id, out var entry) && entry.Customer == customer
+                ? entry.Record
+                : throw new Refusal("404", $"No {typeof(T).Name} {id} of customer {customer}.");
+        }
+    }
+
+    public bool Remove(string customer, string id) {
+        lock (records) {
+            Find(customer, id);
+            return records.Remove(id);
+        }
+    }
+
+    // The customer's records, oldest first.
+    public List<(string Id, T Record)> Of(string customer) {
+        lock (records) {
+            return records.Where(r => r.Value.Customer == customer).OrderBy(r => r.Key).Select(r => (r.Key, r.Value.Record)).ToList();
+        }
+    }
+}
+
 public static class Tariff {
 
     private static readonly Dictionary<string, decimal> Factors = new() {
@@ -34,16 +71,11 @@ public static class Tariff {
         if (spec.servicecode == null || !Factors.TryGetValue(spec.servicecode, out var factor)) {
             throw new Refusal("400", $"Unknown service-code {spec.servicecode}.");
         }
-        var pretax = Math.Round((8.00m + 3.00m * weight) * factor, 2);
-        var gst = Math.Round(pretax * 0.05m, 2);
+        var pretax = Math.Round((8.00m + 3.00m * weight) * factor, 2, MidpointRounding.AwayFromZero);
+        var gst = Math.Round(pretax * 0.05m, 2, MidpointRounding.AwayFromZero);
         return new ShipmentPriceType {
             servicecode = spec.servicecode, baseamount = pretax, pretaxamount = pretax, gstamount = gst,
             dueamount = pretax + gst, ratedweight = weight,
         };
     }
-
-    // The public label's address of a shipment, valid 90 days from its creation.
-    public static PublicKeyInfoType PublicKey(string url, DateTime created) => new() {
-        url = url, qrcode = Convert.ToBase64String(Encoding.UTF8.GetBytes(url)), expirydate = created.Date.AddDays(90),
-    };
 }

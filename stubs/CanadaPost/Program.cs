@@ -13,9 +13,11 @@ public class Program {
         builder.Services.AddSoapCore();
         builder.Services.AddSingleton<ServiceInfoContract, ServiceInfoService>();
         builder.Services.AddSingleton<ShipmentPortType, ShipmentService>();
+        builder.Services.AddSingleton<NCShipmentPortType, NCShipmentService>();
         var app = builder.Build();
         IApplicationBuilder soap = app;
         soap.UseSoapEndpoint<ServiceInfoContract>("/rs/soap/serviceinfo/v2", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+        soap.UseSoapEndpoint<NCShipmentPortType>("/rs/soap/ncshipment/v4", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         soap.UseSoapEndpoint<ShipmentPortType>("/rs/soap/shipment/v8", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         return app;
     }
