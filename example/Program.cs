@@ -37,4 +37,14 @@ Console.WriteLine(ncCreated.Item is shipment.ShipmentInfoDetailType ncInfo
     ? $"non-contract shipment {ncInfo.shipmentid}: due {ncInfo.shipmentprice.dueamount}"
     : Refused(ncCreated.Item));
 
+var openReturns = new OpenReturnPortTypeClient(binding, new EndpointAddress(baseUrl + "/rs/soap/openreturn/v2"));
+var template = openReturns.CreateOpenReturnTemplate(new createopenreturntemplaterequest {
+    mailedby = "1234567890",
+    openreturn = new OpenReturnType {
+        maxnumberofartifacts = 10, servicecode = "DOM.EP",
+        receiver = new shipment.ReturnRecipientType { name = "Returns Desk", addressdetails = spec.sender.addressdetails },
+    },
+});
+Console.WriteLine(template.Item is OpenReturnInfoType templateInfo ? $"open return template {templateInfo.templateid}" : Refused(template.Item));
+
 static string Refused(object item) => $"refused: {((messages)item).message[0].description}";

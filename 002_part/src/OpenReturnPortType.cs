@@ -3,6 +3,7 @@ using System.ServiceModel;
 using System.Diagnostics;
 using System.ComponentModel;
 using System;
+using shipment;
 
 
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
@@ -312,6 +313,526 @@ public class GetOpenReturnTemplatesResponse1 {
     
     public GetOpenReturnTemplatesResponse1(getopenreturntemplatesresponse getopenreturntemplatesresponse) {
         this.getopenreturntemplatesresponse = getopenreturntemplatesresponse;
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class createopenreturntemplaterequest {
+    
+    private string mailedbyField;
+    
+    private OpenReturnType openreturnField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("open-return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public OpenReturnType openreturn {
+        get {
+            return this.openreturnField;
+        }
+        set {
+            this.openreturnField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class createopenreturntemplateresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("open-return-info", typeof(OpenReturnInfoType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class CreateOpenReturnTemplateRequest1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("create-open-return-template-request")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="create-open-return-template-request", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public createopenreturntemplaterequest createopenreturntemplaterequest;
+    
+    public CreateOpenReturnTemplateRequest1() {
+    }
+    
+    public CreateOpenReturnTemplateRequest1(createopenreturntemplaterequest createopenreturntemplaterequest) {
+        this.createopenreturntemplaterequest = createopenreturntemplaterequest;
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class CreateOpenReturnTemplateResponse1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("create-open-return-template-response")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="create-open-return-template-response", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public createopenreturntemplateresponse createopenreturntemplateresponse;
+    
+    public CreateOpenReturnTemplateResponse1() {
+    }
+    
+    public CreateOpenReturnTemplateResponse1(createopenreturntemplateresponse createopenreturntemplateresponse) {
+        this.createopenreturntemplateresponse = createopenreturntemplateresponse;
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class retrievenextopenreturnartifactrequest {
+    
+    private string mailedbyField;
+    
+    private string templateidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("template-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string templateid {
+        get {
+            return this.templateidField;
+        }
+        set {
+            this.templateidField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class retrievenextopenreturnartifactresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("artifact-data", typeof(ArtifactDataType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class RetrieveNextOpenReturnArtifactRequest1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("retrieve-next-open-return-artifact-request")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="retrieve-next-open-return-artifact-request", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public retrievenextopenreturnartifactrequest retrievenextopenreturnartifactrequest;
+    
+    public RetrieveNextOpenReturnArtifactRequest1() {
+    }
+    
+    public RetrieveNextOpenReturnArtifactRequest1(retrievenextopenreturnartifactrequest retrievenextopenreturnartifactrequest) {
+        this.retrievenextopenreturnartifactrequest = retrievenextopenreturnartifactrequest;
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class RetrieveNextOpenReturnArtifactResponse1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("retrieve-next-open-return-artifact-response")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="retrieve-next-open-return-artifact-response", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public retrievenextopenreturnartifactresponse retrievenextopenreturnartifactresponse;
+    
+    public RetrieveNextOpenReturnArtifactResponse1() {
+    }
+    
+    public RetrieveNextOpenReturnArtifactResponse1(retrievenextopenreturnartifactresponse retrievenextopenreturnartifactresponse) {
+        this.retrievenextopenreturnartifactresponse = retrievenextopenreturnartifactresponse;
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class getopenreturntemplaterequest {
+    
+    private string mailedbyField;
+    
+    private string templateidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("template-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string templateid {
+        get {
+            return this.templateidField;
+        }
+        set {
+            this.templateidField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class getopenreturntemplateresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("open-return", typeof(OpenReturnType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetOpenReturnTemplateRequest1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("get-open-return-template-request")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-open-return-template-request", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public getopenreturntemplaterequest getopenreturntemplaterequest;
+    
+    public GetOpenReturnTemplateRequest1() {
+    }
+    
+    public GetOpenReturnTemplateRequest1(getopenreturntemplaterequest getopenreturntemplaterequest) {
+        this.getopenreturntemplaterequest = getopenreturntemplaterequest;
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetOpenReturnTemplateResponse1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("get-open-return-template-response")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-open-return-template-response", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public getopenreturntemplateresponse getopenreturntemplateresponse;
+    
+    public GetOpenReturnTemplateResponse1() {
+    }
+    
+    public GetOpenReturnTemplateResponse1(getopenreturntemplateresponse getopenreturntemplateresponse) {
+        this.getopenreturntemplateresponse = getopenreturntemplateresponse;
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class getopenreturntemplatedetailsrequest {
+    
+    private string mailedbyField;
+    
+    private string templateidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("mailed-by", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mailedby {
+        get {
+            return this.mailedbyField;
+        }
+        set {
+            this.mailedbyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("template-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string templateid {
+        get {
+            return this.templateidField;
+        }
+        set {
+            this.templateidField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class getopenreturntemplatedetailsresponse {
+    
+    private object itemField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("open-return-info", typeof(OpenReturnInfoType), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute("messages", typeof(messages), Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+    public object Item {
+        get {
+            return this.itemField;
+        }
+        set {
+            this.itemField = value;
+        }
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetOpenReturnTemplateDetailsRequest1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("get-open-return-template-details-request")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-open-return-template-details-request", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public getopenreturntemplatedetailsrequest getopenreturntemplatedetailsrequest;
+    
+    public GetOpenReturnTemplateDetailsRequest1() {
+    }
+    
+    public GetOpenReturnTemplateDetailsRequest1(getopenreturntemplatedetailsrequest getopenreturntemplatedetailsrequest) {
+        this.getopenreturntemplatedetailsrequest = getopenreturntemplatedetailsrequest;
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetOpenReturnTemplateDetailsResponse1 {
+    
+    [System.Xml.Serialization.XmlElementAttribute("get-open-return-template-details-response")]
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="get-open-return-template-details-response", Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2", Order=0)]
+    public getopenreturntemplatedetailsresponse getopenreturntemplatedetailsresponse;
+    
+    public GetOpenReturnTemplateDetailsResponse1() {
+    }
+    
+    public GetOpenReturnTemplateDetailsResponse1(getopenreturntemplatedetailsresponse getopenreturntemplatedetailsresponse) {
+        this.getopenreturntemplatedetailsresponse = getopenreturntemplatedetailsresponse;
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class OpenReturnType {
+    
+    private int maxnumberofartifactsField;
+    
+    private string servicecodeField;
+    
+    private ReturnRecipientType receiverField;
+    
+    private PrintPreferencesType printpreferencesField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("max-number-of-artifacts", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public int maxnumberofartifacts {
+        get {
+            return this.maxnumberofartifactsField;
+        }
+        set {
+            this.maxnumberofartifactsField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("service-code", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string servicecode {
+        get {
+            return this.servicecodeField;
+        }
+        set {
+            this.servicecodeField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public ReturnRecipientType receiver {
+        get {
+            return this.receiverField;
+        }
+        set {
+            this.receiverField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("print-preferences", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public PrintPreferencesType printpreferences {
+        get {
+            return this.printpreferencesField;
+        }
+        set {
+            this.printpreferencesField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class PrintPreferencesType {
+    
+    private PrintPreferencesTypeOutputformat outputformatField;
+    
+    private PrintPreferencesTypeEncoding encodingField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("output-format", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public PrintPreferencesTypeOutputformat outputformat {
+        get {
+            return this.outputformatField;
+        }
+        set {
+            this.outputformatField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public PrintPreferencesTypeEncoding encoding {
+        get {
+            return this.encodingField;
+        }
+        set {
+            this.encodingField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class OpenReturnInfoType {
+    
+    private string templateidField;
+    
+    private int artifactsremainingField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("template-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string templateid {
+        get {
+            return this.templateidField;
+        }
+        set {
+            this.templateidField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("artifacts-remaining", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public int artifactsremaining {
+        get {
+            return this.artifactsremainingField;
+        }
+        set {
+            this.artifactsremainingField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class ArtifactDataType {
+    
+    private byte[] imageField;
+    
+    private string mimetypeField;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
+    public byte[] image {
+        get {
+            return this.imageField;
+        }
+        set {
+            this.imageField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("mime-type", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mimetype {
+        get {
+            return this.mimetypeField;
+        }
+        set {
+            this.mimetypeField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/openreturn/v2")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
+public class OpenReturnTemplatesInfoType {
+    
+    private string[] templateidField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("template-id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString")]
+    public string[] templateid {
+        get {
+            return this.templateidField;
+        }
+        set {
+            this.templateidField = value;
+        }
     }
 }
 

@@ -1131,16 +1131,6 @@ public class ShipmentPortTypeClient : System.ServiceModel.ClientBase<ShipmentPor
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
 [System.SerializableAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
-public enum PrintPreferencesTypeEncoding {
-    
-    PDF = 0,
-    
-    ZPL = 1,
-}
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
-[System.SerializableAttribute()]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
 public enum RelType {
     
@@ -1193,18 +1183,6 @@ public enum ItemChoiceType1 {
     
     [System.Xml.Serialization.XmlEnumAttribute(":tracking-pin")]
     trackingpin,
-}
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
-[System.SerializableAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.canadapost.ca/ws/soap/shipment/v8")]
-public enum PrintPreferencesTypeOutputformat {
-    
-    [System.Xml.Serialization.XmlEnumAttribute("8.5x11")]
-    Item85x11,
-    
-    [System.Xml.Serialization.XmlEnumAttribute("4x6")]
-    Item4x6,
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.648")]
