@@ -47,4 +47,17 @@ var template = openReturns.CreateOpenReturnTemplate(new createopenreturntemplate
 });
 Console.WriteLine(template.Item is OpenReturnInfoType templateInfo ? $"open return template {templateInfo.templateid}" : Refused(template.Item));
 
+var pickups = new ChannelFactory<PickupRequestPortType>(binding, new EndpointAddress(baseUrl + "/rs/soap/pickuprequest")).CreateChannel();
+var pickup = pickups.CreatePickupRequest(new CreatePickupRequestRequest1(new createpickuprequestrequest {
+    customernumber = "1234567890",
+    pickuprequestdetails = new PickupRequestDetailsType {
+        pickuptype = PickupTypeType.OnDemand, pickupvolume = "1 parcel",
+        pickuplocation = new PickupLocationType { businessaddressflag = true },
+        contactinfo = new ContactInfoType { contactname = "Ann Sender", email = "ann@example.com", contactphone = "613-555-0100" },
+    },
+})).createpickuprequestresponse;
+Console.WriteLine(pickup.Item is PickupRequestInfoType pickupInfo
+    ? $"pickup {pickupInfo.pickuprequestheader.requestid}: due {pickupInfo.pickuprequestprice.dueamount}"
+    : Refused(pickup.Item));
+
 static string Refused(object item) => $"refused: {((messages)item).message[0].description}";

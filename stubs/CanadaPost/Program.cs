@@ -15,11 +15,13 @@ public class Program {
         builder.Services.AddSingleton<ShipmentPortType, ShipmentService>();
         builder.Services.AddSingleton<NCShipmentPortType, NCShipmentService>();
         builder.Services.AddSingleton<OpenReturnPortType, OpenReturnService>();
+        builder.Services.AddSingleton<PickupRequestPortType, PickupRequestService>();
         var app = builder.Build();
         IApplicationBuilder soap = app;
         soap.UseSoapEndpoint<ServiceInfoContract>("/rs/soap/serviceinfo/v2", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         soap.UseSoapEndpoint<NCShipmentPortType>("/rs/soap/ncshipment/v4", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         soap.UseSoapEndpoint<OpenReturnPortType>("/rs/soap/openreturn/v2", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+        soap.UseSoapEndpoint<PickupRequestPortType>("/rs/soap/pickuprequest", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         soap.UseSoapEndpoint<ShipmentPortType>("/rs/soap/shipment/v8", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         return app;
     }
