@@ -1,4 +1,4 @@
-// Stands in for Canada Post's servers: what the stand-in services share (errors as messages, the tariff).
+// Stands in for Canada Post's servers: what the stand-in services share (errors as messages, the in-memory store, the tariff).
 using shipment;
 
 namespace CanadaPost;
