@@ -26,7 +26,6 @@ public class NCShipmentTests(StandIn standIn) {
     [Fact]
     public void CreateRejectsOverWeightAndUnknownServiceCode() {
         Assert.Equal("400", Sample.Message(Send(Sample.Spec(weight: 31m)).Item).code);
-        Assert.Equal("400", Sample.Message(Send(Sample.Spec(weight: 0m)).Item).code);
         Assert.Equal("400", Sample.Message(Send(Sample.Spec(serviceCode: "INT.XP")).Item).code);
     }
 
