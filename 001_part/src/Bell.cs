@@ -24,11 +24,11 @@ public interface NCShipmentPortType {
     [System.ServiceModel.XmlSerializerFormatAttribute()]
     GetNCShipmentsResponse GetNCShipments(GetNCShipmentsRequest request);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/shipment/v4/RequestNCShipmentRefund", ReplyAction="*")]
+    [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/ncshipment/v4/RequestNCShipmentRefund", ReplyAction="*")]
     [System.ServiceModel.XmlSerializerFormatAttribute()]
     RequestNCShipmentRefundResponse RequestNCShipmentRefund(RequestNCShipmentRefundRequest request);
     
-    [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/shipment/v4/GetNCShipmentPublicKeyInfo", ReplyAction="*")]
+    [System.ServiceModel.OperationContractAttribute(Action="http://www.canadapost.ca/ws/soap/ncshipment/v4/GetNCShipmentPublicKeyInfo", ReplyAction="*")]
     [System.ServiceModel.XmlSerializerFormatAttribute()]
     GetNCShipmentPublicKeyInfoResponse GetNCShipmentPublicKeyInfo(GetNCShipmentPublicKeyInfoRequest request);
 }
